@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.Threading;
 using System.Runtime.InteropServices;
@@ -205,17 +206,17 @@ namespace MyWeather
                 {
                     //留S[8],今天图片
                     picTp.BackgroundImage=Image.FromFile("TqT/a_"+s[8]);
-                    picJ1.Image = Image.FromFile(@"TqT\" + s[8]);
-                    picJ2.Image = Image.FromFile(@"TqT\" + s[9]);
+                    picJ1.Image = Image.FromFile("TqT/" + s[8]);
+                    picJ2.Image = Image.FromFile("TqT/" + s[9]);
 
                     //留S[15],明天图片
                     picMTp.BackgroundImage = Image.FromFile("TqT/b_" + s[15]);
-                    picM1.Image = Image.FromFile(@"TqT\" + s[15]);
-                    picM2.Image = Image.FromFile(@"TqT\" + s[16]);
+                    picM1.Image = Image.FromFile("TqT/" + s[15]);
+                    picM2.Image = Image.FromFile("TqT/" + s[16]);
                 //留S[20],后天图片
                     picHTp.BackgroundImage = Image.FromFile("TqT/b_" + s[20]);
-                    picH1.Image = Image.FromFile(@"TqT\" + s[20]);
-                    picH2.Image = Image.FromFile(@"TqT\" + s[21]);
+                    picH1.Image = Image.FromFile("TqT/" + s[20]);
+                    picH2.Image = Image.FromFile("TqT/" + s[21]);
                   
 
                 }
@@ -256,8 +257,8 @@ namespace MyWeather
             {
                 //创建Ping实例类
                 Ping p = new Ping();
-                //发送到www.baidu.com
-                PingReply pr = p.Send("www.baidu.com");
+                //发送到App.config中PingHost设置的主机
+                PingReply pr = p.Send(ConfigurationManager.AppSettings["PingHost"]);
                 //状态等于成功时
                 if (pr.Status == IPStatus.Success)
                 {

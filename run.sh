@@ -9,7 +9,7 @@ trap "kill $!" EXIT
 sleep 1
 if [ "$1" = test ]; then
   cd tests/MyWeather.Tests/bin/Debug/net48
-  mono "$(find ~/.nuget/packages/xunit.runner.console/2.9.3 -name xunit.console.exe -path '*net48*')" MyWeather.Tests.dll
+  mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" MyWeather.Tests.dll
 else
   cd src/bin/Debug/net48
   mono MyWeather.exe

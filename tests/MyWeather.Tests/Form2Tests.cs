@@ -36,23 +36,24 @@ namespace MyWeather.Tests
         static string ClosingMessageBoxes(Action action)
         {
             string text = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            using (var timer = new Timer { Interval = 100 })
             {
-                foreach (Form open in Application.OpenForms)
+                timer.Tick += (sender, e) =>
                 {
-                    FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (field != null)
+                    foreach (Form open in Application.OpenForms)
                     {
-                        text = (string)field.GetValue(open);
-                        open.Close();
-                        return;
+                        FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (field != null)
+                        {
+                            text = (string)field.GetValue(open);
+                            open.Close();
+                            return;
+                        }
                     }
-                }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
+                };
+                timer.Start();
+                action();
+            }
             return text;
         }
 

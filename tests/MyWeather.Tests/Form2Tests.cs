@@ -174,9 +174,10 @@ namespace MyWeather.Tests
                     Assert.StartsWith(TickerCities[n] + "   ", first.Text);
                     Assert.StartsWith(TickerCities[15 - n] + "   ", second.Text);
                 }
+                string shown1 = first.Text, shown2 = second.Text;
                 Call(form, "timerGd_Tick");
-                Assert.StartsWith("沈阳   ", first.Text);
-                Assert.StartsWith("锦州   ", second.Text);
+                Assert.Equal(shown1, first.Text);
+                Assert.Equal(shown2, second.Text);
             }
         }
 

@@ -147,16 +147,23 @@ namespace MyWeather
 
         #region 搜索按钮的操作
         /// <summary>
-        /// There is no try here, so a service failure or a short reply in Xx surfaces as an
-        /// unhandled exception. Form2_Load wraps the same calls and ignores failures instead.
+        /// A service failure or a short reply in Xx shows the exception's message, as a failed icon
+        /// does in Xx. Form2_Load wraps the same calls and ignores failures instead.
         /// </summary>
         private void btnSous_Click(object sender, EventArgs e)
         {
-            //获取城市
-            c = txtCs.Text.Trim();
-            //通过城市名称获取数组
-            s = w.getWeatherbyCityName(c);
-            Xx();
+            try
+            {
+                //获取城市
+                c = txtCs.Text.Trim();
+                //通过城市名称获取数组
+                s = w.getWeatherbyCityName(c);
+                Xx();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void Xx()
@@ -249,7 +256,8 @@ namespace MyWeather
         }
         /// <summary>
         /// Qd and DzSc run only when the ping succeeds, so a failed status leaves the skin images
-        /// and ticker unset. Any exception, including one thrown inside DzSc, ends the application.
+        /// and ticker unset. An exception thrown inside DzSc leaves the rest of the ticker unset; any
+        /// other exception ends the application.
         /// </summary>
         public void Wl()
         {
@@ -267,13 +275,19 @@ namespace MyWeather
                     //对背景图片进行赋值
                     Qd();
                     //执行天气生成计数器
-                    DzSc();
+                    try
+                    {
+                        DzSc();
+                    }
+                    catch (Exception)
+                    {
+                    }
                     MessageBox.Show("网络连接成功!");
                 }
                 else
                 {
-                    MessageBox.Show("亲，网络跑到外太空了!");
                     timer1.Stop();
+                    MessageBox.Show("亲，网络跑到外太空了!");
                 }
             }
             catch (Exception)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.ServiceModel;
 using System.Windows.Forms;
 using Xunit;
 
@@ -103,7 +104,7 @@ namespace MyWeather.Tests
         }
 
         [Fact]
-        public void UnknownOrEmptyCityShowsTheNoticeAndKeepsTheLabels()
+        public void UnknownCityOrNoServiceShowsAMessageAndKeepsTheLabels()
         {
             using (var form = new Form2())
             {
@@ -115,17 +116,27 @@ namespace MyWeather.Tests
                     Assert.Null(Get<PictureBox>(form, "picJ1").Image);
                 }
             }
+            using (var form = new Form2())
+            {
+                // Nothing listens on port 8032.
+                Get<WeatherWebServiceSoapClient>(form, "w").Endpoint.Address =
+                    new EndpointAddress("http://localhost:8032/WeatherWebService.asmx");
+                Get<TextBox>(form, "txtCs").Text = "上海";
+                Assert.NotNull(Call(form, "btnSous_Click"));
+                Assert.Equal("Null", Get<Label>(form, "lCs").Text);
+            }
         }
 
         /// <summary>
         /// Runs the network check, the progress tick that reaches 100, in a domain of its own whose
-        /// App.config pings the host given: a failed check ends the application.
+        /// App.config pings the host given and calls the service on the port given: a failed check
+        /// ends the application.
         /// </summary>
-        static AppDomain NetworkCheck(string pingHost)
+        static AppDomain NetworkCheck(string pingHost, int servicePort = 8031)
         {
             string config = Path.GetTempFileName();
             File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
-                .Replace("value=\"localhost\"", "value=\"" + pingHost + "\""));
+                .Replace("value=\"localhost\"", "value=\"" + pingHost + "\"").Replace(":8031/", ":" + servicePort + "/"));
             AppDomain domain = AppDomain.CreateDomain(pingHost, null,
                 new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             domain.DoCallBack(() =>
@@ -151,6 +162,11 @@ namespace MyWeather.Tests
             var ticker = (string[])domain.GetData("ticker");
             for (int k = 0; k < 16; k++)
                 Assert.Equal(TickerCities[k], ticker[3 * k]);
+
+            // The ping succeeds but the ticker's lookups fail: nothing listens on port 8032.
+            domain = NetworkCheck("localhost", 8032);
+            Assert.Equal("网络连接成功!", domain.GetData("message"));
+            Assert.Equal(true, domain.GetData("skin"));
         }
 
         [Fact]

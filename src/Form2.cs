@@ -128,19 +128,23 @@ namespace MyWeather
         }
         private void picexit_MouseHover(object sender, EventArgs e)
         {
+            picexit.BackgroundImage?.Dispose();
             picexit.BackgroundImage = Image.FromFile("Bjpic/close_hover.png");
         }
         private void picexit_MouseLeave(object sender, EventArgs e)
         {
+            picexit.BackgroundImage?.Dispose();
             picexit.BackgroundImage = Image.FromFile("Bjpic/close.png");
         }
         //最小化
         private void picXh_MouseHover(object sender, EventArgs e)
         {
+            picXh.BackgroundImage?.Dispose();
             picXh.BackgroundImage = Image.FromFile("Bjpic/min_hover.png");
         }
         private void picXh_MouseLeave(object sender, EventArgs e)
         {
+            picXh.BackgroundImage?.Dispose();
             picXh.BackgroundImage = Image.FromFile("Bjpic/min.png");
         }
         #endregion
@@ -267,6 +271,7 @@ namespace MyWeather
                 Ping p = new Ping();
                 //发送到App.config中PingHost设置的主机
                 PingReply pr = p.Send(ConfigurationManager.AppSettings["PingHost"]);
+                p.Dispose();
                 //状态等于成功时
                 if (pr.Status == IPStatus.Success)
                 {
@@ -604,10 +609,10 @@ namespace MyWeather
             //大于十五从零开始
            if (count > 15)
             {
-                // The tick after count reaches 15 only resets it and leaves the labels unchanged;
-                // the next tick shows case 1. At a 5000 ms interval, one full cycle is 16 ticks,
-                // or 80 s.
+                // The tick after count reaches 15 resets it and shows case 0; the next tick shows
+                // case 1. At a 5000 ms interval, one full cycle is 16 ticks, or 80 s.
                 count = 0;
+                Xtqf(count);
             }
            else
            {

@@ -178,7 +178,7 @@ namespace MyWeather.Tests
         }
 
         [Fact]
-        public void TickerShowsCityNBesideCity15MinusNThenStartsOver()
+        public void TickerShowsCityNBesideCity15MinusNThenCity0()
         {
             using (var form = new Form2())
             {
@@ -190,10 +190,9 @@ namespace MyWeather.Tests
                     Assert.StartsWith(TickerCities[n] + "   ", first.Text);
                     Assert.StartsWith(TickerCities[15 - n] + "   ", second.Text);
                 }
-                string shown1 = first.Text, shown2 = second.Text;
                 Call(form, "timerGd_Tick");
-                Assert.Equal(shown1, first.Text);
-                Assert.Equal(shown2, second.Text);
+                Assert.StartsWith(TickerCities[0] + "   ", first.Text);
+                Assert.StartsWith(TickerCities[15] + "   ", second.Text);
             }
         }
 

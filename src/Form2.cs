@@ -34,9 +34,6 @@ namespace MyWeather
         //相关天气数组
         string[] Xtq = new string[50];
 
-        //截取字符串
-        string jie = "";
-
         //计数器
         int count = 0;
 
@@ -188,11 +185,8 @@ namespace MyWeather
 
                 //今日气温
                 this.lWD.Text = s[5];
-                //把日期截出去
-                string si = "";
-                //今日降雨
-                si = s[6].Remove(0, 5);
-                this.lYu.Text = si;
+                //今日降雨，把日期截出去
+                this.lYu.Text = s[6].Remove(0, 5);
                 //今日风力
                 this.lFeng.Text = s[7];
                 this.txtQk.Text = s[10];
@@ -356,8 +350,7 @@ namespace MyWeather
              Xtq[0] = x[1];
              Xtq[1] = x[5];
              //加入减雨
-             jie = x[6].Remove(0, 5);
-             Xtq[2] = jie;
+             Xtq[2] = x[6].Remove(0, 5);
              #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -366,8 +359,7 @@ namespace MyWeather
             Xtq[3] = x[1];
             Xtq[4] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[5] = jie;
+            Xtq[5] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -376,8 +368,7 @@ namespace MyWeather
              Xtq[6] = x[1];
              Xtq[7] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[8] = jie;
+            Xtq[8] = x[6].Remove(0, 5);
              #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -386,8 +377,7 @@ namespace MyWeather
              Xtq[9] = x[1];
              Xtq[10] = x[5];
              //加入减雨
-             jie = x[6].Remove(0, 5);
-             Xtq[11] = jie;
+             Xtq[11] = x[6].Remove(0, 5);
              #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -396,8 +386,7 @@ namespace MyWeather
              Xtq[12] = x[1];
              Xtq[13] = x[5];
              //加入减雨
-             jie = x[6].Remove(0, 5);
-             Xtq[14] = jie;
+             Xtq[14] = x[6].Remove(0, 5);
              #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -406,8 +395,7 @@ namespace MyWeather
              Xtq[15] = x[1];
              Xtq[16] = x[5];
              //加入减雨
-             jie = x[6].Remove(0, 5);
-             Xtq[17] = jie;
+             Xtq[17] = x[6].Remove(0, 5);
              #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -416,8 +404,7 @@ namespace MyWeather
             Xtq[18] = x[1];
             Xtq[19] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[20] = jie;
+            Xtq[20] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -426,8 +413,7 @@ namespace MyWeather
             Xtq[21] = x[1];
             Xtq[22] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[23] = jie;
+            Xtq[23] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -436,8 +422,7 @@ namespace MyWeather
             Xtq[24] = x[1];
             Xtq[25] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[26] = jie;
+            Xtq[26] = x[6].Remove(0, 5);
             #endregion
 
             //休眠0.6秒后继续执行
@@ -447,8 +432,7 @@ namespace MyWeather
             Xtq[27] = x[1];
             Xtq[28] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[29] = jie;
+            Xtq[29] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -457,8 +441,7 @@ namespace MyWeather
             Xtq[30] = x[1];
             Xtq[31] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[32] = jie;
+            Xtq[32] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -468,8 +451,7 @@ namespace MyWeather
             Xtq[33] = x[1];
             Xtq[34] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[35] = jie;
+            Xtq[35] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -478,8 +460,7 @@ namespace MyWeather
             Xtq[36] = x[1];
             Xtq[37] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[38] = jie;
+            Xtq[38] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -488,8 +469,7 @@ namespace MyWeather
             Xtq[39] = x[1];
             Xtq[40] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[41] = jie;
+            Xtq[41] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -498,8 +478,7 @@ namespace MyWeather
             Xtq[42] = x[1];
             Xtq[43] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[44] = jie;
+            Xtq[44] = x[6].Remove(0, 5);
             #endregion
             //休眠0.6秒后继续执行
             Thread.Sleep(600);
@@ -508,8 +487,7 @@ namespace MyWeather
             Xtq[45] = x[1];
             Xtq[46] = x[5];
             //加入减雨
-            jie = x[6].Remove(0, 5);
-            Xtq[47] = jie;
+            Xtq[47] = x[6].Remove(0, 5);
             #endregion
 
         }

@@ -310,10 +310,10 @@ namespace MyWeather
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // At a 10 ms interval the bar reaches 100 after 100 ticks. The check stops there,
-            // before Value could pass the bar's Maximum.
+            // At a 10 ms interval the bar reaches its Maximum, 100, after 100 ticks. The check
+            // stops there, before Value could pass it.
             this.pgb.Value += 1;
-            if (pgb.Value == 100)
+            if (pgb.Value == pgb.Maximum)
             {
                 // Wl blocks inside this tick. The overlay is hidden only after Wl returns, unless
                 // Wl has already exited the application.
